@@ -5,6 +5,233 @@ namespace HelloCsharp
 
     public partial class soft_jiaqun : Form
     {
+        private void InitializeComponent()
+        {
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton7 = new System.Windows.Forms.ToolStripButton();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.bt_openfile = new System.Windows.Forms.Button();
+            this.bt_start = new System.Windows.Forms.Button();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.cb_qun1 = new System.Windows.Forms.ComboBox();
+            this.cb_qun2 = new System.Windows.Forms.ComboBox();
+            this.bt_tiqi_start = new System.Windows.Forms.Button();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel6 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel8 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel10 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStrip1.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton3,
+            this.toolStripButton4,
+            this.toolStripButton7});
+            this.toolStrip1.Name = "toolStrip1";
+            // 
+            // toolStripButton3
+            // 
+            this.toolStripButton3.Name = "toolStripButton3";
+            this.toolStripButton3.Text = "加群";
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
+            // 
+            // toolStripButton4
+            // 
+            this.toolStripButton4.Name = "toolStripButton4";
+            this.toolStripButton4.Text = "提取";
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
+            // 
+            // toolStripButton7
+            // 
+            this.toolStripButton7.Name = "toolStripButton7";
+            this.toolStripButton7.Text = "退出";
+            this.toolStripButton7.Click += new System.EventHandler(this.toolStripButton7_Click);
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.bt_openfile);
+            this.tabPage1.Controls.Add(this.bt_start);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Text = "加群";
+            // 
+            // bt_openfile
+            // 
+            this.bt_openfile.Location = new System.Drawing.Point(20, 20);
+            this.bt_openfile.Name = "bt_openfile";
+            this.bt_openfile.Size = new System.Drawing.Size(100, 30);
+            this.bt_openfile.Text = "选择群文件";
+            this.bt_openfile.Click += new System.EventHandler(this.bt_openfile_Click);
+            // 
+            // bt_start
+            // 
+            this.bt_start.Location = new System.Drawing.Point(140, 20);
+            this.bt_start.Name = "bt_start";
+            this.bt_start.Size = new System.Drawing.Size(100, 30);
+            this.bt_start.Text = "开始加群";
+            this.bt_start.Click += new System.EventHandler(this.bt_start_Click);
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.cb_qun1);
+            this.tabPage2.Controls.Add(this.cb_qun2);
+            this.tabPage2.Controls.Add(this.bt_tiqi_start);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Text = "提取";
+            // 
+            // cb_qun1
+            // 
+            this.cb_qun1.Items.AddRange(new object[] {
+            Localization.StringTable.StringC(0x14b6),
+            Localization.StringTable.StringC(0x14be),
+            Localization.StringTable.StringC(0x14cc),
+            Localization.StringTable.StringC(0x14d8),
+            Localization.StringTable.StringC(0x14e2),
+            Localization.StringTable.StringC(0x14ee),
+            Localization.StringTable.StringC(0x14fa),
+            Localization.StringTable.StringC(0x1504),
+            Localization.StringTable.StringC(0x1510),
+            Localization.StringTable.StringC(0x151a),
+            Localization.StringTable.StringC(0x1522),
+            Localization.StringTable.StringC(0x152a),
+            Localization.StringTable.StringC(0x1532),
+            Localization.StringTable.StringC(0x153a),
+            Localization.StringTable.StringC(0x1542),
+            Localization.StringTable.StringC(0x154a),
+            Localization.StringTable.StringC(0x1552),
+            Localization.StringTable.StringC(0x155a),
+            Localization.StringTable.StringC(0x1562),
+            Localization.StringTable.StringC(0x156a),
+            Localization.StringTable.StringC(0x1572),
+            Localization.StringTable.StringC(0x157a),
+            Localization.StringTable.StringC(0x1582),
+            Localization.StringTable.StringC(0x158a),
+            Localization.StringTable.StringC(0x1592),
+            Localization.StringTable.StringC(0x159e),
+            Localization.StringTable.StringC(0x15aa),
+            Localization.StringTable.StringC(0x15b6),
+            Localization.StringTable.StringC(0x15c6),
+            Localization.StringTable.StringC(0x15ce),
+            Localization.StringTable.StringC(0x15dc),
+            Localization.StringTable.StringC(0x15e4),
+            Localization.StringTable.StringC(0x15ee),
+            Localization.StringTable.StringC(0x15f6),
+            Localization.StringTable.StringC(0x1602),
+            Localization.StringTable.StringC(0x160a),
+            Localization.StringTable.StringC(0x1e428)});
+            this.cb_qun1.Location = new System.Drawing.Point(20, 22);
+            this.cb_qun1.Name = "cb_qun1";
+            this.cb_qun1.Size = new System.Drawing.Size(140, 25);
+            this.cb_qun1.SelectedIndexChanged += new System.EventHandler(this.cb_qun1_SelectedIndexChanged);
+            // 
+            // cb_qun2
+            // 
+            this.cb_qun2.Location = new System.Drawing.Point(180, 22);
+            this.cb_qun2.Name = "cb_qun2";
+            this.cb_qun2.Size = new System.Drawing.Size(140, 25);
+            // 
+            // bt_tiqi_start
+            // 
+            this.bt_tiqi_start.Enabled = false;
+            this.bt_tiqi_start.Location = new System.Drawing.Point(340, 20);
+            this.bt_tiqi_start.Name = "bt_tiqi_start";
+            this.bt_tiqi_start.Size = new System.Drawing.Size(100, 30);
+            this.bt_tiqi_start.Text = "开始提取";
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel1,
+            this.toolStripStatusLabel3,
+            this.toolStripStatusLabel6,
+            this.toolStripStatusLabel8,
+            this.toolStripStatusLabel10});
+            this.statusStrip1.Name = "statusStrip1";
+            // 
+            // toolStripStatusLabel1
+            // 
+            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+            // 
+            // toolStripStatusLabel3
+            // 
+            this.toolStripStatusLabel3.Name = "toolStripStatusLabel3";
+            // 
+            // toolStripStatusLabel6
+            // 
+            this.toolStripStatusLabel6.Name = "toolStripStatusLabel6";
+            // 
+            // toolStripStatusLabel8
+            // 
+            this.toolStripStatusLabel8.IsLink = true;
+            this.toolStripStatusLabel8.Name = "toolStripStatusLabel8";
+            this.toolStripStatusLabel8.Text = "官网";
+            this.toolStripStatusLabel8.Click += new System.EventHandler(this.toolStripStatusLabel8_Click);
+            // 
+            // toolStripStatusLabel10
+            // 
+            this.toolStripStatusLabel10.IsLink = true;
+            this.toolStripStatusLabel10.Name = "toolStripStatusLabel10";
+            this.toolStripStatusLabel10.Text = "客服";
+            this.toolStripStatusLabel10.Click += new System.EventHandler(this.toolStripStatusLabel10_Click);
+            // 
+            // soft_jiaqun
+            // 
+            this.ClientSize = new System.Drawing.Size(600, 360);
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.toolStrip1);
+            this.Name = "soft_jiaqun";
+            this.Text = "加群";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.soft_FormClosing);
+            this.Load += new System.EventHandler(this.soft_Load);
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripButton toolStripButton7;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.Button bt_openfile;
+        private System.Windows.Forms.Button bt_start;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.ComboBox cb_qun1;
+        private System.Windows.Forms.ComboBox cb_qun2;
+        private System.Windows.Forms.Button bt_tiqi_start;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel3;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel6;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel8;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel10;
+
         private void cb_qun1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cb_qun1.Text == Localization.StringTable.StringC(0x14b6))

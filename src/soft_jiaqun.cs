@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Threading;
@@ -10,6 +13,10 @@ namespace HelloCsharp
 {
     public partial class soft_jiaqun : Form
     {
+        //加群线程
+        List<Thread> threadqun = new List<Thread>();
+        //群文件路径
+        string qunfile;
 
         public soft_jiaqun()
         {
@@ -55,6 +62,22 @@ namespace HelloCsharp
             toolStripStatusLabel6.Text = update_time;
             //版本代码
             toolStripStatusLabel1.Text = Application.ProductName;
+        }
+
+        //计算软件剩余时间
+        private string soft_time(string time)
+        {
+            DateTime end;
+            if (!DateTime.TryParse(time, out end))
+            {
+                return "";
+            }
+            TimeSpan left = end - DateTime.Now;
+            if (left <= TimeSpan.Zero)
+            {
+                return "已到期";
+            }
+            return left.Days + "天" + left.Hours + "小时" + left.Minutes + "分";
         }
 
         //官网网页链接
@@ -109,6 +132,52 @@ namespace HelloCsharp
             }
             else
             {
+            }
+        }
+
+        //选择群文件
+        private void bt_openfile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "群文件(*.txt)|*.txt|所有文件(*.*)|*.*";
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                qunfile = dialog.FileName;
+                bt_tiqi_start.Enabled = true;
+            }
+        }
+
+        //逐个发送加群请求
+        private void addqun()
+        {
+            string host = ConfigurationManager.AppSettings["qun_host"];
+            int port = int.Parse(ConfigurationManager.AppSettings["qun_port"]);
+            int count = 0;
+            try
+            {
+                using (TcpClient client = new TcpClient(host, port))
+                using (StreamReader reader = new StreamReader(client.GetStream()))
+                using (StreamWriter writer = new StreamWriter(client.GetStream()))
+                {
+                    foreach (string line in File.ReadAllLines(qunfile))
+                    {
+                        string qun = line.Trim();
+                        if (qun == "")
+                        {
+                            continue;
+                        }
+                        writer.WriteLine(qun);
+                        writer.Flush();
+                        //读服务器的应答
+                        reader.ReadLine();
+                        count++;
+                    }
+                }
+                MessageBox.Show("加群请求已发送：" + count + "个", "提示");
+            }
+            catch (Exception ex) when (ex is SocketException || ex is IOException)
+            {
+                MessageBox.Show("无法连接加群服务器！", "提示");
             }
         }
 
