@@ -58,8 +58,7 @@ namespace HelloCsharp
         {
             Control.CheckForIllegalCrossThreadCalls = false;
             //读软件运行时间
-            string update_time = soft_time(toolStripStatusLabel3.Text);
-            toolStripStatusLabel6.Text = update_time;
+            toolStripStatusLabel6.Text = soft_time(toolStripStatusLabel3.Text);
             //版本代码
             toolStripStatusLabel1.Text = Application.ProductName;
         }
