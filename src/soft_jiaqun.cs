@@ -198,7 +198,7 @@ namespace HelloCsharp
                     MessageBox.Show("请选择群文件！", "提示");
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 
